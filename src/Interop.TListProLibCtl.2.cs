@@ -6,6 +6,59 @@ namespace TListProLibCtl
     using System.Reflection;
     
     
+    [ComImport]
+    [Guid("95D85D77-B321-40A4-BF6A-999E9B1D3B26")]
+    [TypeLibType(((short)(4112)))]
+    [InterfaceType(((short)(2)))]
+    public interface ITListNode
+    {
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(17)]
+        [SpecialName()]
+        ESortMethod get_SortingMethod([MarshalAs(UnmanagedType.Struct)] [Optional()] object SortPriority);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(17)]
+        [SpecialName()]
+        void set_SortingMethod([MarshalAs(UnmanagedType.Struct)] [Optional()] object SortPriority, ESortMethod p1);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(18)]
+        [SpecialName()]
+        ESortingStyle get_SortingStyle([MarshalAs(UnmanagedType.Struct)] [Optional()] object SortPriority);
+        
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(18)]
+        [SpecialName()]
+        void set_SortingStyle([MarshalAs(UnmanagedType.Struct)] [Optional()] object SortPriority, ESortingStyle p1);
+        
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(19)]
+        TListNode Add([MarshalAs(UnmanagedType.BStr)] string bstrText, ENodeRelation Relationship);
+        
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(22)]
+        TListNode Next();
+        
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(23)]
+        TListNode Prev();
+        
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(24)]
+        TListNode FirstSibling();
+        
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(25)]
+        TListNode LastSibling();
+    }
+    
     /// <summary>
     /// Dispatch-only interface (InterfaceType 2), so each call is resolved by its DispId at run
     /// time, not by its place in this list. The DispIds and the Guid must match the control's type
@@ -336,5 +389,50 @@ namespace TListProLibCtl
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-4)]
         new System.Collections.IEnumerator GetEnumerator();
+    }
+    
+    /// <summary>
+    /// These objects' own IIDs are not in these files, so each is declared with the IID of
+    /// IDispatch, which every dispatch object answers; an object that the control returns still
+    /// marshals. No line calls a member of any of them.
+    /// </summary>
+    [ComImport]
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [TypeLibType(((short)(4112)))]
+    [InterfaceType(((short)(2)))]
+    public interface TListGrid
+    {
+    }
+    
+    [ComImport]
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [TypeLibType(((short)(4112)))]
+    [InterfaceType(((short)(2)))]
+    public interface TListGridCell
+    {
+    }
+    
+    [ComImport]
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [TypeLibType(((short)(4112)))]
+    [InterfaceType(((short)(2)))]
+    public interface TListPage
+    {
+    }
+    
+    [ComImport]
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [TypeLibType(((short)(4112)))]
+    [InterfaceType(((short)(2)))]
+    public interface TListRowDef
+    {
+    }
+    
+    [ComImport]
+    [Guid("00020400-0000-0000-C000-000000000046")]
+    [TypeLibType(((short)(4112)))]
+    [InterfaceType(((short)(2)))]
+    public interface TListValue
+    {
     }
 }

@@ -4,6 +4,11 @@ namespace TListProLibCtl
     using System.Reflection;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("95D85D77-B323-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListNodesClass))]
+    public interface TListNodes : ITListNodes
+    {
+    }
+
     /// <summary>
     /// The methods are extern, and ComImport routes each call to the COM object created from this
     /// CLSID. No managed body exists.
@@ -39,6 +44,11 @@ namespace TListProLibCtl
         public extern virtual IEnumerator GetEnumerator();
     }
 
+    [ComImport, Guid("95D85D77-B33B-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListSelectedGridCellsClass))]
+    public interface TListSelectedGridCells : ITListSelectedGridCells
+    {
+    }
+
     [ComImport, Guid("95D85D77-B33C-40A4-BF6A-999E9B1D3B26"), DefaultMember("_Item"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TListSelectedGridCellsClass : ITListSelectedGridCells, TListSelectedGridCells
     {
@@ -60,6 +70,11 @@ namespace TListProLibCtl
         public extern virtual TListGrid Grid();
     }
 
+    [ComImport, Guid("95D85D77-B317-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListValuesClass))]
+    public interface TListValues : ITListValues
+    {
+    }
+
     [ComImport, Guid("95D85D77-B318-40A4-BF6A-999E9B1D3B26"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class TListValuesClass : ITListValues, TListValues, IEnumerable
     {
@@ -74,6 +89,11 @@ namespace TListProLibCtl
         /// </summary>
         [DispId(2)]
         public extern virtual void set_Item([MarshalAs(UnmanagedType.Struct)] object ValueName, [MarshalAs(UnmanagedType.Interface)] TListValue p1);
+    }
+
+    [ComImport, Guid("95D85D77-B33F-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListSelectedGridRowsClass))]
+    public interface TListSelectedGridRows : ITListSelectedGridRows
+    {
     }
 
     [ComImport, Guid("95D85D77-B340-40A4-BF6A-999E9B1D3B26"), DefaultMember("_Item"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
@@ -97,6 +117,11 @@ namespace TListProLibCtl
         public extern virtual TListGrid Grid();
     }
 
+    [ComImport, Guid("95D85D77-B31E-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListPagesClass))]
+    public interface TListPages : ITListPages
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("95D85D77-B31F-40A4-BF6A-999E9B1D3B26")]
     public class TListPagesClass : ITListPages, TListPages, IEnumerable
     {
@@ -111,6 +136,11 @@ namespace TListProLibCtl
         /// </summary>
         [DispId(2)]
         public extern virtual void set_Item(int Index, [MarshalAs(UnmanagedType.Interface)] TListPage p1);
+    }
+
+    [ComImport, Guid("95D85D77-B321-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListNodeClass))]
+    public interface TListNode : ITListNode
+    {
     }
 
     [ComImport, Guid("95D85D77-B322-40A4-BF6A-999E9B1D3B26"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
@@ -144,6 +174,11 @@ namespace TListProLibCtl
         public extern virtual void set_SortingStyle([MarshalAs(UnmanagedType.Struct), Optional] object SortPriority, ESortingStyle p1);
     }
 
+    [ComImport, Guid("95D85D77-B31A-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListReportClass))]
+    public interface TListReport : ITListReport
+    {
+    }
+
     [ComImport, DefaultMember("_Pages"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("95D85D77-B31B-40A4-BF6A-999E9B1D3B26")]
     public class TListReportClass : ITListReport, TListReport
     {
@@ -160,6 +195,11 @@ namespace TListProLibCtl
         public extern virtual int PrepareForPrinting();
     }
 
+    [ComImport, Guid("95D85D77-B337-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListRowDefsClass))]
+    public interface TListRowDefs : ITListRowDefs
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("95D85D77-B338-40A4-BF6A-999E9B1D3B26")]
     public class TListRowDefsClass : ITListRowDefs, TListRowDefs, IEnumerable
     {
@@ -174,6 +214,11 @@ namespace TListProLibCtl
         /// </summary>
         [DispId(2)]
         public extern virtual void set_Item(int lRow, [MarshalAs(UnmanagedType.Interface)] TListRowDef p1);
+    }
+
+    [ComImport, Guid("95D85D77-B33D-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListSelectedGridColumnsClass))]
+    public interface TListSelectedGridColumns : ITListSelectedGridColumns
+    {
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), DefaultMember("_Item"), Guid("95D85D77-B33E-40A4-BF6A-999E9B1D3B26")]
@@ -197,10 +242,24 @@ namespace TListProLibCtl
         public extern virtual TListGrid Grid();
     }
 
+    [ComImport, Guid("95D85D77-B347-40A4-BF6A-999E9B1D3B26"), CoClass(typeof(TListTooltipWindowClass))]
+    public interface TListTooltipWindow : ITListTooltipWindow
+    {
+    }
+
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("95D85D77-B348-40A4-BF6A-999E9B1D3B26"), ClassInterface(ClassInterfaceType.None), DefaultMember("_ScreenPosition")]
     public class TListTooltipWindowClass : ITListTooltipWindow, TListTooltipWindow
     {
         [DispId(3)]
         public extern virtual void RecalculateSize(bool bKeepWidth);
+    }
+
+    /// <summary>
+    /// The interface through which the control hands out a column definition. No class of these
+    /// files creates one, so it names no CoClass.
+    /// </summary>
+    [ComImport, Guid("95D85D77-B303-40A4-BF6A-999E9B1D3B26")]
+    public interface TListColDef : ITListColDef
+    {
     }
 }
