@@ -10,6 +10,14 @@ namespace Stubs
     /// </summary>
     public class Control
     {
+        /// <summary>
+        /// The grid's column ids and its number of rows are given here, as a form's designer would
+        /// set them.
+        /// </summary>
+        public Control(int rowCount = 0, params object[] columnIds) => Grid = new Grid(rowCount, columnIds);
+
         public TListNodes Nodes { get; } = new Nodes();
+
+        public TListGrid Grid { get; }
     }
 }
