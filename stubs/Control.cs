@@ -14,10 +14,20 @@ namespace Stubs
         /// The grid's column ids and its number of rows are given here, as a form's designer would
         /// set them.
         /// </summary>
-        public Control(int rowCount = 0, params object[] columnIds) => Grid = new Grid(rowCount, columnIds);
+        public Control(int rowCount = 0, params object[] columnIds)
+        {
+            Grid = new Grid(rowCount, columnIds);
+            Report = new Report((Nodes)Nodes);
+        }
 
         public TListNodes Nodes { get; } = new Nodes();
 
         public TListGrid Grid { get; }
+
+        public TListReport Report { get; }
+
+        public TListValues Values { get; } = new Values();
+
+        public TListTooltipWindow TooltipWindow { get; } = new TooltipWindow();
     }
 }
