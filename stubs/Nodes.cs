@@ -69,7 +69,7 @@ namespace Stubs
 
         internal IEnumerable<Node> InTreeOrder() => TopLevel.SelectMany(node => node.WithDescendants());
 
-        static bool IsMissing(object value) => value == null || value == Type.Missing;
+        internal static bool IsMissing(object value) => value == null || value == Type.Missing;
 
         Node Find(object varIndex) => varIndex is int index && index >= 0 ? InTreeOrder().ElementAtOrDefault(index) : null;
     }

@@ -2,7 +2,6 @@
 // there is no COM. It is not the control.
 namespace Stubs
 {
-    using System;
     using System.Collections;
     using System.Collections.Generic;
     using System.Linq;
@@ -49,7 +48,7 @@ namespace Stubs
 
         int PageIndex(object bound, int whenMissing)
         {
-            if (bound == null || bound == Type.Missing) return whenMissing;
+            if (Nodes.IsMissing(bound)) return whenMissing;
             return bound is int index && index < pages.Laid.Count ? index : -1;
         }
     }
