@@ -2,7 +2,6 @@
 // there is no COM. It is not the control.
 namespace Stubs
 {
-    using System;
     using System.Collections.Generic;
     using System.Linq;
     using TListProLibCtl;
