@@ -8,8 +8,8 @@ namespace TListProLibCtl
     
     [ComImport]
     [Guid("95D85D77-B321-40A4-BF6A-999E9B1D3B26")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITListNode
     {
         
@@ -60,15 +60,14 @@ namespace TListProLibCtl
     }
     
     /// <summary>
-    /// Dispatch-only interface (InterfaceType 2), so each call is resolved by its DispId at run
-    /// time, not by its place in this list. The DispIds and the Guid must match the control's type
-    /// library; reordering members is harmless, renumbering is not. TypeLibType 4112 marks the type
-    /// hidden and dispatchable.
+    /// Dispatch-only interface, so each call is resolved by its DispId at run time, not by its
+    /// place in this list. The DispIds and the Guid must match the control's type library;
+    /// reordering members is harmless, renumbering is not.
     /// </summary>
     [ComImport]
     [Guid("95D85D77-B323-40A4-BF6A-999E9B1D3B26")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITListNodes : System.Collections.IEnumerable
     {
         
@@ -118,9 +117,9 @@ namespace TListProLibCtl
     }
     
     [ComImport]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("95D85D77-B31E-40A4-BF6A-999E9B1D3B26")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITListPages : System.Collections.IEnumerable
     {
         
@@ -151,9 +150,9 @@ namespace TListProLibCtl
     
     [ComImport]
     [DefaultMember("_Pages")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("95D85D77-B31A-40A4-BF6A-999E9B1D3B26")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITListReport
     {
         
@@ -181,8 +180,8 @@ namespace TListProLibCtl
     }
     
     [ComImport]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4112)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [Guid("95D85D77-B337-40A4-BF6A-999E9B1D3B26")]
     public interface ITListRowDefs : System.Collections.IEnumerable
     {
@@ -208,20 +207,20 @@ namespace TListProLibCtl
     }
     
     [ComImport]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("_Item")]
     [Guid("95D85D77-B33B-40A4-BF6A-999E9B1D3B26")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITListSelectedGridCells
     {
         
         /// <summary>
-        /// DispId 0 makes this the default member, and TypeLibFunc 64 hides it from browsers. Item
+        /// DispId 0 makes this the default member, and FHidden hides it from browsers. Item
         /// below reads the same thing through a visible name with its own DispId.
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0)]
         TListGridCell _Item(int lIndex);
         
@@ -258,8 +257,8 @@ namespace TListProLibCtl
     
     [ComImport]
     [Guid("95D85D77-B33D-40A4-BF6A-999E9B1D3B26")]
-    [InterfaceType(((short)(2)))]
-    [TypeLibType(((short)(4112)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("_Item")]
     public interface ITListSelectedGridColumns
     {
@@ -269,7 +268,7 @@ namespace TListProLibCtl
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0)]
         TListColDef _Item(int lIndex);
         
@@ -302,8 +301,8 @@ namespace TListProLibCtl
     [ComImport]
     [DefaultMember("_Item")]
     [Guid("95D85D77-B33F-40A4-BF6A-999E9B1D3B26")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ITListSelectedGridRows
     {
         
@@ -312,7 +311,7 @@ namespace TListProLibCtl
         /// </summary>
         [return: MarshalAs(UnmanagedType.Interface)]
         [MethodImplAttribute(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(0)]
         TListRowDef _Item(int lIndex);
         
@@ -345,9 +344,9 @@ namespace TListProLibCtl
     
     [ComImport]
     [DefaultMember("_ScreenPosition")]
-    [InterfaceType(((short)(2)))]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("95D85D77-B347-40A4-BF6A-999E9B1D3B26")]
-    [TypeLibType(((short)(4112)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface ITListTooltipWindow
     {
         
@@ -361,8 +360,8 @@ namespace TListProLibCtl
     }
     
     [ComImport]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("95D85D77-B317-40A4-BF6A-999E9B1D3B26")]
     public interface ITListValues : System.Collections.IEnumerable
     {
@@ -398,40 +397,40 @@ namespace TListProLibCtl
     /// </summary>
     [ComImport]
     [Guid("00020400-0000-0000-C000-000000000046")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TListGrid
     {
     }
     
     [ComImport]
     [Guid("00020400-0000-0000-C000-000000000046")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TListGridCell
     {
     }
     
     [ComImport]
     [Guid("00020400-0000-0000-C000-000000000046")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TListPage
     {
     }
     
     [ComImport]
     [Guid("00020400-0000-0000-C000-000000000046")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TListRowDef
     {
     }
     
     [ComImport]
     [Guid("00020400-0000-0000-C000-000000000046")]
-    [TypeLibType(((short)(4112)))]
-    [InterfaceType(((short)(2)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface TListValue
     {
     }
